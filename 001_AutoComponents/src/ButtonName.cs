@@ -1,4 +1,4 @@
-namespace AutoComponents
+namespace AutoComponents.Core.Interface
 {
 	/// <summary>
 	/// Members take the default values 0 to 3 in declaration order.

@@ -1,7 +1,7 @@
 using System.Linq;
 using System.Collections.Generic;
 
-namespace AutoComponents
+namespace AutoComponents.Core.Business
 {
 	public static class ViewData
 	{

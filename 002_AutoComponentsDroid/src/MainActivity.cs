@@ -11,6 +11,7 @@ using System;
 using AutoComponents.Core.Business;
 using AutoComponents.Core.Interface;
 using AutoComponents.Droid.GridTypes;
+using Java.Interop;
 
 namespace AutoComponents.Droid
 {
@@ -18,7 +19,7 @@ namespace AutoComponents.Droid
     /// Landscape-only activity; the Exhibition Hall tab starts selected, and each tab click swaps
     /// the fragment in fragmentContainer.
     /// </summary>
-    [Activity(Theme = "@android:style/Theme.Material.Light", MainLauncher = false, ScreenOrientation = ScreenOrientation.Landscape)]
+    [Activity(Theme = "@android:style/Theme.Material.Light", MainLauncher = true, ScreenOrientation = ScreenOrientation.Landscape)]
     public class MainActivity : Activity, View.IOnClickListener
     {
         private Button _buttonExhibitionHall;
@@ -91,6 +92,7 @@ namespace AutoComponents.Droid
         /// heading such as "HALL 5" from its text "5". Casting to Button throws for any other view
         /// type.
         /// </summary>
+        [Export("ShowHallData")]
         public void ShowHallData(View button)
         {
             if (button != null)
