@@ -16,14 +16,12 @@ namespace AutoComponents.Droid.GridTypes
 	/// </summary>
 	public class OneColumnThreeRowFragment : Fragment
 	{
-		private string _type;
 		private List<Model> _items;
 
 		public override View OnCreateView(LayoutInflater inflater, ViewGroup container, Bundle savedInstanceState)
 		{
 			View view = inflater.Inflate(Resource.Layout.OneColumnThreeRow, container, false);
-			_type = Arguments.GetString("Type");
-			switch ((ButtonName)Enum.Parse(typeof(ButtonName), _type))
+			switch ((ButtonName)Enum.Parse(typeof(ButtonName), Arguments.GetString("Type")))
 			{
 				case ButtonName.CountryPavillions:
 					_items = ViewData.ShowCountryData();
@@ -48,7 +46,7 @@ namespace AutoComponents.Droid.GridTypes
 		private void OnItemClick(object sender, int position)
 		{
 			Intent intent = new Intent(Activity, typeof(DialogActivity));
-			intent.PutExtra("Type", _type);
+			intent.PutExtra("Type", Arguments.GetString("Type"));
 			intent.PutExtra("hallNo", _items[position].Name);
 			intent.PutExtra("Heading", _items[position].Name);
 			StartActivity(intent);
