@@ -81,6 +81,9 @@ namespace AutoComponents.Droid
                     fr.Arguments.PutString("Type", "Others");
                     break;
             }
+            // Replace removes only fragments, not the hall map that the Main layout put in the
+            // container.
+            FindViewById<ViewGroup>(Resource.Id.fragmentContainer).RemoveAllViews();
             FragmentTransaction ft = this.FragmentManager.BeginTransaction();
             ft.Replace(Resource.Id.fragmentContainer, fr);
             ft.Commit();

@@ -28,6 +28,7 @@ namespace Android.App
 		public FragmentManager FragmentManager => new FragmentManager(this);
 		public LayoutInflater LayoutInflater => LayoutInflater.From(this);
 		internal View ContentView { get; private set; }
+		internal Dictionary<int, Fragment> Fragments { get; } = new Dictionary<int, Fragment>();
 
 		internal static void Start(List<Activity> task, Intent intent)
 		{
@@ -77,6 +78,7 @@ namespace Android.App
 	{
 		public Bundle Arguments { get; set; }
 		public Activity Activity { get; internal set; }
+		public View View { get; internal set; }
 
 		public virtual View OnCreateView(LayoutInflater inflater, ViewGroup container, Bundle savedInstanceState)
 		{
@@ -123,16 +125,19 @@ namespace Android.App
 		}
 
 		/// <summary>
-		/// Runs at once rather than on the next frame: the container's views give way to the
-		/// fragment's.
+		/// Runs at once rather than on the next frame. As on a device, only the view of the
+		/// fragment that was added to the container gives way to the new fragment's; views that
+		/// came with the layout stay.
 		/// </summary>
 		public int Commit()
 		{
 			ViewGroup container = _activity.FindViewById<ViewGroup>(_containerViewId);
+			if (_activity.Fragments.TryGetValue(_containerViewId, out Fragment replaced))
+				container.RemoveView(replaced.View);
 			_fragment.Activity = _activity;
-			View view = _fragment.OnCreateView(_activity.LayoutInflater, container, null);
-			container.RemoveAllViews();
-			container.AddView(view);
+			_fragment.View = _fragment.OnCreateView(_activity.LayoutInflater, container, null);
+			container.AddView(_fragment.View);
+			_activity.Fragments[_containerViewId] = _fragment;
 			return 0;
 		}
 	}

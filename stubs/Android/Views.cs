@@ -82,6 +82,11 @@ namespace Android.Views
 			_children.Add(child);
 		}
 
+		public void RemoveView(View view)
+		{
+			_children.Remove(view);
+		}
+
 		public void RemoveAllViews()
 		{
 			_children.Clear();
